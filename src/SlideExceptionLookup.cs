@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Drawing.Imaging;
+using System.Security.Cryptography;
+using System.Xml.Serialization;
+
+
+namespace Localization
+{
+    /// <summary>
+    /// Both lists start empty and are public fields, so callers mutate them directly.
+    /// </summary>
+    class SlideExceptionLookup
+    {
+        public List<string> Entries = new List<string>();
+        public List<string> Tags = new List<string>();
+    }
+}
