@@ -82,9 +82,9 @@ namespace Localization
                 slideOverride = FindOverride(sourceFile, slideIndex);
                 if (slideOverride != null)
                 {
-                    if (slideOverride.HasTransition)
+                    if (slideOverride.HasImageTransition)
                     {
-                        global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition = slideOverride.Transition;
+                        global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition = slideOverride.ImageTransition;
                     }
 
                     if (slideOverride.HasStayDuration)

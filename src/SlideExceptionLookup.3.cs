@@ -6,7 +6,7 @@ namespace Localization {
     /// Finds per-slide overrides for a document in the main form's SlideExceptions list, matched by
     /// exact file path.
     /// </summary>
-    internal class SlideExceptionLookup {
+    internal partial class SlideExceptionLookup {
         
         public SlideOverride FindOverride(string filepath, int slideNumber) {
             

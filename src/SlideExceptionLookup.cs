@@ -9,7 +9,7 @@ namespace Localization
     /// <summary>
     /// Both lists start empty and are public fields, so callers mutate them directly.
     /// </summary>
-    class SlideExceptionLookup
+    partial class SlideExceptionLookup
     {
         public List<string> Entries = new List<string>();
         public List<string> Tags = new List<string>();

@@ -3,15 +3,15 @@ namespace Localization
 {
     internal class SlideOverride
     {
-        public bool Selected = false;
+        public bool HasImageTransition = false;
 
         /// <summary>
         /// -1 follows the Windows Forms convention for no selected item.
         /// </summary>
-        public int SelectedIndex = -1;
+        public int ImageTransition = -1;
 
-        public bool Visible = false;
-        public decimal Amount = 0;
+        public bool HasStayDuration = false;
+        public decimal StayDuration = 0;
 
     }
 }
