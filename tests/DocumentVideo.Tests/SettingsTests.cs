@@ -27,52 +27,32 @@ namespace DocumentVideo.Tests
         [Fact]
         public void TheChosenLanguageIsSavedAndAppliedToTheThread()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
-            try
+            frmLanguage.SetLanguages();
+            using (frmLanguage dialog = new frmLanguage())
             {
-                frmLanguage.SetLanguages();
-                using (frmLanguage dialog = new frmLanguage())
-                {
-                    dialog.Show();
-                    dialog.lstLanguages.SelectedItem = "Deutsch";
-                    TestFiles.Find<Button>(dialog, "btnOK").PerformClick();
-                }
-                Assert.Equal("de", ConvertWordToVideo4dots.Properties.Settings.Default.Language);
-
-                frmLanguage.SetLanguage();
-
-                Assert.Equal("de", Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName);
-                Assert.Equal("de", Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
+                dialog.Show();
+                dialog.lstLanguages.SelectedItem = "Deutsch";
+                TestFiles.Find<Button>(dialog, "btnOK").PerformClick();
             }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-                Thread.CurrentThread.CurrentUICulture = uiCulture;
-            }
+            Assert.Equal("de", ConvertWordToVideo4dots.Properties.Settings.Default.Language);
+
+            frmLanguage.SetLanguage();
+
+            Assert.Equal("de", Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName);
+            Assert.Equal("de", Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
         }
 
         [Fact]
         public void WithNoLanguageChosenTheSystemLanguageIsUsedIfOfferedElseEnglish()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
-            try
-            {
-                frmLanguage.SetLanguages();
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
-                frmLanguage.SetLanguage();
-                Assert.Equal("it", Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName);
+            frmLanguage.SetLanguages();
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
+            frmLanguage.SetLanguage();
+            Assert.Equal("it", Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName);
 
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("ko-KR");
-                frmLanguage.SetLanguage();
-                Assert.Equal("en", Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-                Thread.CurrentThread.CurrentUICulture = uiCulture;
-            }
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("ko-KR");
+            frmLanguage.SetLanguage();
+            Assert.Equal("en", Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName);
         }
 
         [Fact]
