@@ -111,9 +111,10 @@ namespace ConvertWordToVideo4dots
 
             for (int i = 0; i < lines.Length; i++)
             {
-                if (IsWordFile(lines[i].Trim()))
+                string path = lines[i].Trim();
+                if (IsWordFile(path))
                 {
-                    lstDocuments.Items.Add(lines[i].Trim());
+                    lstDocuments.Items.Add(path);
                 }
             }
 
@@ -205,13 +206,14 @@ namespace ConvertWordToVideo4dots
                 SlideExceptions.Add(slideException);
             }
 
+            int slideNumber = (int)nudSlideNumber.Value;
             ImageTransitionException transition = new ImageTransitionException();
-            transition.SlideNumber = (int)nudSlideNumber.Value;
+            transition.SlideNumber = slideNumber;
             transition.ImageTransition = Properties.Settings.Default.ImageTransition;
             slideException.ImageTransitionExceptions.Add(transition);
 
             StayDurationException stayDuration = new StayDurationException();
-            stayDuration.SlideNumber = (int)nudSlideNumber.Value;
+            stayDuration.SlideNumber = slideNumber;
             stayDuration.StayDuration = Properties.Settings.Default.StayDuration;
             slideException.StayDurationExceptions.Add(stayDuration);
         }
@@ -247,8 +249,8 @@ namespace ConvertWordToVideo4dots
                     return LocalizedStrings.Error_could_not_Convert_Word_to_Images;
                 }
 
-                // BuildSlideshowCommands overwrites the list it is given.
-                List<string> pageImages = new List<string>(images);
+                // The page images are alone in a folder of their own.
+                string pageFolder = Path.GetDirectoryName(images[0]);
                 SlideExceptionLookup lookup = new SlideExceptionLookup();
                 List<string> commands = lookup.BuildSlideshowCommands(document, Path.ChangeExtension(document, ".mp4"), images, ".mp4", format, format, Properties.Settings.Default.BackgroundMusic, false);
 
@@ -265,11 +267,7 @@ namespace ConvertWordToVideo4dots
                     File.Delete(lookup.Tags[i]);
                 }
 
-                for (int i = 0; i < pageImages.Count; i++)
-                {
-                    File.Delete(pageImages[i]);
-                }
-                Directory.Delete(Path.GetDirectoryName(pageImages[0]));
+                Directory.Delete(pageFolder, true);
             }
 
             return errors ? LocalizedStrings.Operation_completed_with_Errors__ : LocalizedStrings.Operation_completed_successfully__;
