@@ -770,6 +770,9 @@ namespace Localization
                 }
             }
 
+            global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition = savedTransition;
+            global::ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration = savedStayDuration;
+
             // The commands must run one after another in list order, because each join reads files
             // written by earlier commands.
             return commands;

@@ -64,12 +64,21 @@ namespace DocumentVideo.Tests
         [Fact]
         public void BuildingLeavesTheSettingsAsTheyWere()
         {
-            MainWindow();
+            frmMain window = MainWindow();
             ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition = 7;
+            ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration = 5m;
 
             Build(new SlideExceptionLookup(), 4);
 
             Assert.Equal(7, ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition);
+
+            SlideException openingPage = new SlideException { Filepath = "/docs/a.docx" };
+            openingPage.StayDurationExceptions.Add(new StayDurationException { SlideNumber = -1, StayDuration = 2m });
+            window.SlideExceptions.Add(openingPage);
+
+            Build(new SlideExceptionLookup(), 1);
+
+            Assert.Equal(5m, ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
         }
 
         [Fact]
