@@ -94,9 +94,9 @@ namespace Localization
                 }
 
                 // Value 7 means pick a transition at random for this pair. Next(1, 14) returns 1
-                // to 13, so 14 to 17 are never chosen this way. 7 itself can come out again, and
-                // no branch matches 7, so that pair then adds no command.
-                if (global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 7)
+                // to 13, so 14 to 17 are never chosen this way. No branch matches 7, so the pick
+                // is made again until it gives another value.
+                while (global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 7)
                 {
                     global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition = random.Next(1, 14);
                 }
@@ -124,6 +124,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -237,6 +238,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -267,6 +269,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -292,6 +295,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -318,6 +322,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -344,6 +349,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -370,6 +376,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -395,6 +402,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -420,6 +428,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -445,6 +454,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -488,16 +498,16 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
                     videoHeight = imageHeight;
                     command = command + StringLookup.Get(35338);
 
-                    // This is a separate Random from the one used for value 7. Both are created
-                    // within the same call.
-                    Random filterRandom = new Random();
-                    command = command + filters[filterRandom.Next(0, filters.Count)];
+                    // The same Random as the one used for value 7, so pairs built within the same
+                    // clock tick still get picks of their own.
+                    command = command + filters[random.Next(0, filters.Count)];
                     String outputPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                     Entries.Add(outputPiece);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + outputPiece + StringLookup.Get(13783);
@@ -519,6 +529,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -550,6 +561,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -570,6 +582,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -616,6 +629,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -659,6 +673,7 @@ namespace Localization
                     System.Drawing.Image image = System.Drawing.Image.FromFile(images[0]);
                     int imageWidth = image.Width;
                     int imageHeight = image.Height;
+                    image.Dispose();
                     int videoWidth = 1280;
                     int videoHeight = 960;
                     videoWidth = imageWidth;
@@ -697,8 +712,9 @@ namespace Localization
             }
 
             // When the image count is odd, one more piece shows the last image for the current
-            // stay time. With 5 images, allImages[4] gets its own piece.
-            if (allImages.Count % 2 == 1)
+            // stay time. With 5 images, allImages[4] gets its own piece. A single image is already
+            // the opening piece, so it gets none.
+            if (allImages.Count > 1 && allImages.Count % 2 == 1)
             {
                 // Add last image
 

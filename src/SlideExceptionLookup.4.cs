@@ -55,6 +55,7 @@ namespace Localization
                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                     var imageWidth = firstImage.Width;
                     var imageHeight = firstImage.Height;
+                    firstImage.Dispose();
 
                     // The output frame size is fixed at 1280x960, a 4:3 ratio (1280 / 960 =
                     // 1.333…). The same two numbers are written into each filter fragment below,
@@ -224,6 +225,7 @@ namespace Localization
                             System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                             var imageWidth = firstImage.Width;
                             var imageHeight = firstImage.Height;
+                            firstImage.Dispose();
 
                             int videoWidth = 1280;
                             int videoHeight = 960;
@@ -295,6 +297,7 @@ namespace Localization
                                 System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                 var imageWidth = firstImage.Width;
                                 var imageHeight = firstImage.Height;
+                                firstImage.Dispose();
 
                                 int videoWidth = 1280;
                                 int videoHeight = 960;
@@ -356,6 +359,7 @@ namespace Localization
                                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                     var imageWidth = firstImage.Width;
                                     var imageHeight = firstImage.Height;
+                                    firstImage.Dispose();
 
                                     int videoWidth = 1280;
                                     int videoHeight = 960;
@@ -408,6 +412,7 @@ namespace Localization
                                         System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                         var imageWidth = firstImage.Width;
                                         var imageHeight = firstImage.Height;
+                                        firstImage.Dispose();
 
                                         int videoWidth = 1280;
                                         int videoHeight = 960;
@@ -460,6 +465,7 @@ namespace Localization
                                             System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                             var imageWidth = firstImage.Width;
                                             var imageHeight = firstImage.Height;
+                                            firstImage.Dispose();
 
                                             int videoWidth = 1280;
                                             int videoHeight = 960;
@@ -512,6 +518,7 @@ namespace Localization
                                                 System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                 var imageWidth = firstImage.Width;
                                                 var imageHeight = firstImage.Height;
+                                                firstImage.Dispose();
 
                                                 int videoWidth = 1280;
                                                 int videoHeight = 960;
@@ -564,6 +571,7 @@ namespace Localization
                                                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                     var imageWidth = firstImage.Width;
                                                     var imageHeight = firstImage.Height;
+                                                    firstImage.Dispose();
 
                                                     int videoWidth = 1280;
                                                     int videoHeight = 960;
@@ -616,6 +624,7 @@ namespace Localization
                                                         System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                         var imageWidth = firstImage.Width;
                                                         var imageHeight = firstImage.Height;
+                                                        firstImage.Dispose();
 
                                                         int videoWidth = 1280;
                                                         int videoHeight = 960;
@@ -668,6 +677,7 @@ namespace Localization
                                                             System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                             var imageWidth = firstImage.Width;
                                                             var imageHeight = firstImage.Height;
+                                                            firstImage.Dispose();
 
                                                             int videoWidth = 1280;
                                                             int videoHeight = 960;
@@ -708,6 +718,10 @@ namespace Localization
                                                             transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(38868));
                                                             transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(39096));
 
+                                                            // One Random for all passes, so passes built within the
+                                                            // same clock tick still get picks of their own.
+                                                            System.Random random = new System.Random();
+
                                                             for (int index = 1; index < imageFiles.Count; index++)
                                                             {
                                                                 command = "";
@@ -732,16 +746,12 @@ namespace Localization
                                                                 System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                                 var imageWidth = firstImage.Width;
                                                                 var imageHeight = firstImage.Height;
+                                                                firstImage.Dispose();
 
                                                                 int videoWidth = 1280;
                                                                 int videoHeight = 960;
 
                                                                 command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
-
-                                                                // A new Random is created on each pass. The pick on
-                                                                // line 654 is not stored, so each run can give
-                                                                // different transitions.
-                                                                System.Random random = new System.Random();
 
                                                                 if (index + 1 <= imageFiles.Count - 1)
                                                                 {
@@ -797,6 +807,7 @@ namespace Localization
                                                                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                                     var imageWidth = firstImage.Width;
                                                                     var imageHeight = firstImage.Height;
+                                                                    firstImage.Dispose();
 
                                                                     int videoWidth = 1280;
                                                                     int videoHeight = 960;
@@ -870,6 +881,7 @@ namespace Localization
                                                                         System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
                                                                         var imageWidth = firstImage.Width;
                                                                         var imageHeight = firstImage.Height;
+                                                                        firstImage.Dispose();
 
                                                                         int videoWidth = 1280;
                                                                         int videoHeight = 960;

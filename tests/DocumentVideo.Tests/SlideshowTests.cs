@@ -82,6 +82,21 @@ namespace DocumentVideo.Tests
         }
 
         [Fact]
+        public void RandomTransitionGivesEveryPairAPiece()
+        {
+            MainWindow();
+            ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition = 7;
+
+            // Each build draws once; one in 13 draws gives 7 again.
+            for (int build = 0; build < 200; build++)
+            {
+                SlideExceptionLookup lookup = new SlideExceptionLookup();
+                Build(lookup, 2);
+                Assert.Equal(2, lookup.Entries.Count);
+            }
+        }
+
+        [Fact]
         public void EveryPieceIsATemporaryFileAndTheJoinWritesTheOutput()
         {
             MainWindow();
