@@ -38,15 +38,15 @@ namespace Localization
                     int nextIndex = index + 1;
                     int thirdIndex = index + 2;
 
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[index] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                    command = command + StringLookup.Get(35277) + imageFiles[index] + StringLookup.Get(35320);
                     if (index + 1 <= imageFiles.Count - 1)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                        command = command + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                     }
 
                     if (index + 2 <= imageFiles.Count - 1)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[thirdIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                        command = command + StringLookup.Get(35277) + imageFiles[thirdIndex] + StringLookup.Get(35320);
                     }
 
                     // Always reads the first image of the whole list, not the first of the group.
@@ -74,24 +74,24 @@ namespace Localization
                     decimal ratioHeight = 3;
                     decimal scaleFactor = videoWidthDecimal / videoHeightDecimal / (imageWidthDecimal / imageHeightDecimal);
 
-                    string scaleText = scaleFactor.ToString().Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                    string scaleText = scaleFactor.ToString().Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                     decimal scaledHeight = imageHeight * videoRatio;
                     int scaledHeightInt = (int)scaledHeight;
 
-                    scaleText = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35325);
+                    scaleText = StringLookup.Get(35325);
 
-                    command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                    command += StringLookup.Get(35338);
 
                     int segmentCount = 0;
 
                     // The filter for the group's first image. index goes into the stream label
                     // text, which keeps labels unique within this command.
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35381) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35430) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35453) + 0 + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35460) + scaleText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35652) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35733) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35750) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35757) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35971);
+                    command = command + StringLookup.Get(35381) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(35430) + index + StringLookup.Get(35453) + 0 + StringLookup.Get(35460) + scaleText + StringLookup.Get(35652) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(35733) + videoWidth.ToString() + StringLookup.Get(35750) + videoHeight.ToString() + StringLookup.Get(35757) + index + StringLookup.Get(35971);
 
                     if (index + 1 <= imageFiles.Count - 1)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35976) + 1 + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35979) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35750) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36123) + scaleText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36242) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36305) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35971);
+                        command = command + StringLookup.Get(35976) + 1 + StringLookup.Get(35979) + videoWidth.ToString() + StringLookup.Get(35750) + videoHeight.ToString() + StringLookup.Get(36123) + scaleText + StringLookup.Get(36242) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(36305) + index + StringLookup.Get(35971);
                     }
                     else
                     {
@@ -99,14 +99,14 @@ namespace Localization
                         // This adds the closing filter text for a one-image group.
                         if (index + 1 == imageFiles.Count)
                         {
-                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36477) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36490) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36499);
+                            command = command + StringLookup.Get(36477) + index + StringLookup.Get(36490) + index + StringLookup.Get(36499);
                         }
                     }
 
                     if (index + 2 <= imageFiles.Count - 1)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35976) + 2 + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35460) + scaleText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36242) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35733) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35750) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36546) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36774) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36490) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36791) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36816) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36829) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36838) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36863) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36876) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36885);
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36888);
+                        command = command + StringLookup.Get(35976) + 2 + StringLookup.Get(35460) + scaleText + StringLookup.Get(36242) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(35733) + videoWidth.ToString() + StringLookup.Get(35750) + videoHeight.ToString() + StringLookup.Get(36546) + index + StringLookup.Get(36774) + index + StringLookup.Get(36490) + index + StringLookup.Get(36791) + index + StringLookup.Get(36816) + index + StringLookup.Get(36829) + index + StringLookup.Get(36838) + index + StringLookup.Get(36863) + index + StringLookup.Get(36876) + index + StringLookup.Get(36885);
+                        command = command + StringLookup.Get(36888);
                     }
                     else
                     {
@@ -114,7 +114,7 @@ namespace Localization
                         // closes the filter for a two-image group.
                         if (index + 2 == imageFiles.Count)
                         {
-                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36477) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36829) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36499);
+                            command = command + StringLookup.Get(36477) + index + StringLookup.Get(36829) + index + StringLookup.Get(36499);
                         }
                     }
 
@@ -129,7 +129,7 @@ namespace Localization
                     // command on line 798 reads Entries.
                     Entries.Add(tempFile);
 
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                    command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                     commands.Add(command);
                 }
@@ -144,13 +144,13 @@ namespace Localization
                     // uses StayDuration + 3. With StayDuration 5 the input length is 14 and the
                     // clip length is 8.
                     decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                    string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
+                    string durationFormat = StringLookup.Get(35243);
                     // All duration texts use the same format and the same substitution, so they
                     // look alike in the command whatever the current culture writes as the decimal
                     // separator.
-                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                     decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                    string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                    string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                     command = "";
 
@@ -158,27 +158,27 @@ namespace Localization
                     // refers to imageFiles[i].
                     for (int index = 0; index < imageFiles.Count; index++)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + totalDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[index] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                        command = command + StringLookup.Get(35252) + totalDurationText + StringLookup.Get(35277) + imageFiles[index] + StringLookup.Get(35320);
                     }
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36933);
+                    command = command + StringLookup.Get(36933);
 
                     // One filter part per image, numbered like the inputs. Each takes
                     // clipDurationText as its length.
                     for (int index = 0; index < imageFiles.Count; index++)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35976) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36970) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37043) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35971);
+                        command = command + StringLookup.Get(35976) + index + StringLookup.Get(36970) + clipDurationText + StringLookup.Get(37043) + index + StringLookup.Get(35971);
                     }
 
                     for (int index = 0; index < imageFiles.Count; index++)
                     {
-                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37056) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36885);
+                        command = command + StringLookup.Get(37056) + index + StringLookup.Get(36885);
                     }
 
                     // The image count goes into the command and must equal the number of labels
                     // added in the loop on line 134.
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37061) + imageFiles.Count.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37080);
+                    command = command + StringLookup.Get(37061) + imageFiles.Count.ToString() + StringLookup.Get(37080);
 
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37159) + outputFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                    command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(37159) + outputFile + StringLookup.Get(13783);
 
                     commands.Add(command);
                 }
@@ -201,23 +201,23 @@ namespace Localization
                             // StayDuration 2 it gives 11; the clip length is 5 and the stay text
                             // is 2.
                             decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                            string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                            string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                            string durationFormat = StringLookup.Get(35243);
+                            string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                             decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                            string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                            string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                             decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                            string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                            string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                             // In mode 0 both images of the pair are given clipDurationText as
                             // their input length. The later modes give the first image none.
-                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                            command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                             // True on every pass except the last (index == Count - 1). Only then
                             // is the second image of the pair added.
                             if (index + 1 <= imageFiles.Count - 1)
                             {
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                             }
 
                             // The first image of the list is opened on every pass. It throws if
@@ -230,7 +230,7 @@ namespace Localization
                             int videoWidth = 1280;
                             int videoHeight = 960;
 
-                            command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                            command += StringLookup.Get(35338);
 
                             // A pass that has a second image gets the full two-input filter. The
                             // last pass gets a one-input filter using the same clip and stay
@@ -241,16 +241,16 @@ namespace Localization
                                 // where the change starts. With StayDuration 5 the clip is 8
                                 // seconds long and the change starts at 5, leaving 3 seconds for
                                 // it.
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35381) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37170) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37177);
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37194) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37283) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37322);
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37373) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37500);
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37561);
+                                command = command + StringLookup.Get(35381) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(37170) + clipDurationText + StringLookup.Get(37177);
+                                command = command + StringLookup.Get(37194) + stayDurationText + StringLookup.Get(37283) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(37322);
+                                command = command + StringLookup.Get(37373) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(37500);
+                                command = command + StringLookup.Get(37561);
                             }
                             else
                             {
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35381) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37170) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37177);
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37194) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37283) + videoWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + videoHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37322);
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(43641);
+                                command = command + StringLookup.Get(35381) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(37170) + clipDurationText + StringLookup.Get(37177);
+                                command = command + StringLookup.Get(37194) + stayDurationText + StringLookup.Get(37283) + videoWidth.ToString() + StringLookup.Get(23339) + videoHeight.ToString() + StringLookup.Get(37322);
+                                command = command + StringLookup.Get(43641);
                             }
 
                             // Modes other than 1 name the temporary clip with the caller's
@@ -258,7 +258,7 @@ namespace Localization
                             string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                             Entries.Add(tempFile);
 
-                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                            command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                             commands.Add(command);
                         }
@@ -277,21 +277,21 @@ namespace Localization
                                 int nextIndex = previousIndex + 1;
 
                                 decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                string durationFormat = StringLookup.Get(35243);
+                                string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                 decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                 decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                 // The first image of the pair gets no duration text in these
                                 // modes, unlike mode 0.
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                 if (index + 1 <= imageFiles.Count - 1)
                                 {
-                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                    command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                 }
 
                                 System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -302,7 +302,7 @@ namespace Localization
                                 int videoWidth = 1280;
                                 int videoHeight = 960;
 
-                                command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                command += StringLookup.Get(35338);
 
                                 // On the last pass the else branch assigns with = rather than +=.
                                 // That drops everything built so far in this pass, including the
@@ -310,21 +310,21 @@ namespace Localization
                                 // for StayDuration followed by the output part.
                                 if (index + 1 <= imageFiles.Count - 1)
                                 {
-                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37760);
+                                    command = command + StringLookup.Get(37760);
                                 }
                                 else
                                 {
                                     // The result holds only imageFiles[previousIndex], with
                                     // stayDurationText as its input length. With 3 images this is
                                     // the pass where index is 2 and previousIndex is 1.
-                                    command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                    command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                 }
                                 // A temporary path is recorded on every pass, including the last,
                                 // so each pass adds one clip to the join.
                                 string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                 Entries.Add(tempFile);
 
-                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                 commands.Add(command);
                             }
@@ -341,19 +341,19 @@ namespace Localization
                                     int nextIndex = previousIndex + 1;
 
                                     decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                    string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                    string durationFormat = StringLookup.Get(35243);
+                                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                     decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                    string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                    string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                     decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                    string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                    string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
-                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                    command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                     if (index + 1 <= imageFiles.Count - 1)
                                     {
-                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                        command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                     }
 
                                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -364,20 +364,20 @@ namespace Localization
                                     int videoWidth = 1280;
                                     int videoHeight = 960;
 
-                                    command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                    command += StringLookup.Get(35338);
 
                                     if (index + 1 <= imageFiles.Count - 1)
                                     {
-                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37926);
+                                        command = command + StringLookup.Get(37926);
                                     }
                                     else
                                     {
-                                        command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                        command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                     }
                                     string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                     Entries.Add(tempFile);
 
-                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                    command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                     commands.Add(command);
                                 }
@@ -394,19 +394,19 @@ namespace Localization
                                         int nextIndex = previousIndex + 1;
 
                                         decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                        string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                        string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                        string durationFormat = StringLookup.Get(35243);
+                                        string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                         decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                        string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                        string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                         decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                        string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                        string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
-                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                        command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                         if (index + 1 <= imageFiles.Count - 1)
                                         {
-                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                            command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                         }
 
                                         System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -417,20 +417,20 @@ namespace Localization
                                         int videoWidth = 1280;
                                         int videoHeight = 960;
 
-                                        command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                        command += StringLookup.Get(35338);
 
                                         if (index + 1 <= imageFiles.Count - 1)
                                         {
-                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(38080);
+                                            command = command + StringLookup.Get(38080);
                                         }
                                         else
                                         {
-                                            command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                            command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                         }
                                         string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                         Entries.Add(tempFile);
 
-                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                        command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                         commands.Add(command);
                                     }
@@ -447,19 +447,19 @@ namespace Localization
                                             int nextIndex = previousIndex + 1;
 
                                             decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                            string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                            string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                            string durationFormat = StringLookup.Get(35243);
+                                            string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                             decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                            string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                            string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                             decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                            string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                            string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
-                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                            command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                             if (index + 1 <= imageFiles.Count - 1)
                                             {
-                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                             }
 
                                             System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -470,20 +470,20 @@ namespace Localization
                                             int videoWidth = 1280;
                                             int videoHeight = 960;
 
-                                            command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                            command += StringLookup.Get(35338);
 
                                             if (index + 1 <= imageFiles.Count - 1)
                                             {
-                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(38246);
+                                                command = command + StringLookup.Get(38246);
                                             }
                                             else
                                             {
-                                                command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                             }
                                             string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                             Entries.Add(tempFile);
 
-                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                            command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                             commands.Add(command);
                                         }
@@ -501,18 +501,18 @@ namespace Localization
                                                 int nextIndex = previousIndex + 1;
 
                                                 decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                string durationFormat = StringLookup.Get(35243);
+                                                string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                 decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                 decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                                 if (index + 1 <= imageFiles.Count - 1)
                                                 {
-                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                    command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                 }
 
                                                 System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -523,20 +523,20 @@ namespace Localization
                                                 int videoWidth = 1280;
                                                 int videoHeight = 960;
 
-                                                command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                                command += StringLookup.Get(35338);
 
                                                 if (index + 1 <= imageFiles.Count - 1)
                                                 {
-                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(38400);
+                                                    command = command + StringLookup.Get(38400);
                                                 }
                                                 else
                                                 {
-                                                    command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                    command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                 }
                                                 string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                                 Entries.Add(tempFile);
 
-                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                                 commands.Add(command);
                                             }
@@ -554,18 +554,18 @@ namespace Localization
                                                     int nextIndex = previousIndex + 1;
 
                                                     decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                    string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                    string durationFormat = StringLookup.Get(35243);
+                                                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                     decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                    string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                    string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                     decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                    string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                    string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                    command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                                     if (index + 1 <= imageFiles.Count - 1)
                                                     {
-                                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                        command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                     }
 
                                                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -576,20 +576,20 @@ namespace Localization
                                                     int videoWidth = 1280;
                                                     int videoHeight = 960;
 
-                                                    command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                                    command += StringLookup.Get(35338);
 
                                                     if (index + 1 <= imageFiles.Count - 1)
                                                     {
-                                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(38640);
+                                                        command = command + StringLookup.Get(38640);
                                                     }
                                                     else
                                                     {
-                                                        command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                        command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                     }
                                                     string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                                     Entries.Add(tempFile);
 
-                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                    command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                                     commands.Add(command);
                                                 }
@@ -607,18 +607,18 @@ namespace Localization
                                                         int nextIndex = previousIndex + 1;
 
                                                         decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                        string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                        string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                        string durationFormat = StringLookup.Get(35243);
+                                                        string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                         decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                        string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                        string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                         decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                        string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                        string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                        command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                                         if (index + 1 <= imageFiles.Count - 1)
                                                         {
-                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                            command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                         }
 
                                                         System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -629,20 +629,20 @@ namespace Localization
                                                         int videoWidth = 1280;
                                                         int videoHeight = 960;
 
-                                                        command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                                        command += StringLookup.Get(35338);
 
                                                         if (index + 1 <= imageFiles.Count - 1)
                                                         {
-                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(38868);
+                                                            command = command + StringLookup.Get(38868);
                                                         }
                                                         else
                                                         {
-                                                            command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                            command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                         }
                                                         string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                                         Entries.Add(tempFile);
 
-                                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                        command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                                         commands.Add(command);
                                                     }
@@ -660,18 +660,18 @@ namespace Localization
                                                             int nextIndex = previousIndex + 1;
 
                                                             decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                            string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                            string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                            string durationFormat = StringLookup.Get(35243);
+                                                            string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                             decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                            string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                            string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                             decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                            string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                            string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                            command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                                             if (index + 1 <= imageFiles.Count - 1)
                                                             {
-                                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                             }
 
                                                             System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -682,20 +682,20 @@ namespace Localization
                                                             int videoWidth = 1280;
                                                             int videoHeight = 960;
 
-                                                            command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                                            command += StringLookup.Get(35338);
 
                                                             if (index + 1 <= imageFiles.Count - 1)
                                                             {
-                                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(39096);
+                                                                command = command + StringLookup.Get(39096);
                                                             }
                                                             else
                                                             {
-                                                                command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                             }
                                                             string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                                             Entries.Add(tempFile);
 
-                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                            command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                                             commands.Add(command);
                                                         }
@@ -709,14 +709,14 @@ namespace Localization
                                                         if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 3)
                                                         {
                                                             List<string> transitionFilters = new List<string>();
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(37760));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(37926));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(38080));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(38246));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(38400));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(38640));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(38868));
-                                                            transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(39096));
+                                                            transitionFilters.Add(StringLookup.Get(37760));
+                                                            transitionFilters.Add(StringLookup.Get(37926));
+                                                            transitionFilters.Add(StringLookup.Get(38080));
+                                                            transitionFilters.Add(StringLookup.Get(38246));
+                                                            transitionFilters.Add(StringLookup.Get(38400));
+                                                            transitionFilters.Add(StringLookup.Get(38640));
+                                                            transitionFilters.Add(StringLookup.Get(38868));
+                                                            transitionFilters.Add(StringLookup.Get(39096));
 
                                                             // One Random for all passes, so passes built within the
                                                             // same clock tick still get picks of their own.
@@ -729,18 +729,18 @@ namespace Localization
                                                                 int nextIndex = previousIndex + 1;
 
                                                                 decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                                string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                                string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                                string durationFormat = StringLookup.Get(35243);
+                                                                string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                                 decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                                string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                                string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                                 decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                                string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                                command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                                                 if (index + 1 <= imageFiles.Count - 1)
                                                                 {
-                                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                    command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                                 }
 
                                                                 System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -751,7 +751,7 @@ namespace Localization
                                                                 int videoWidth = 1280;
                                                                 int videoHeight = 960;
 
-                                                                command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                                                command += StringLookup.Get(35338);
 
                                                                 if (index + 1 <= imageFiles.Count - 1)
                                                                 {
@@ -762,13 +762,13 @@ namespace Localization
                                                                 }
                                                                 else
                                                                 {
-                                                                    command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                    command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                                 }
                                                                 string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                                                 Entries.Add(tempFile);
 
 
-                                                                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                                command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
                                                                 commands.Add(command);
                                                             }
@@ -781,7 +781,7 @@ namespace Localization
                                                             if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 4)
                                                             {
                                                                 List<string> transitionFilters = new List<string>();
-                                                                transitionFilters.Add(StringLookup.c5cf63a15766eb760378b712e2d8142cd(39312));
+                                                                transitionFilters.Add(StringLookup.Get(39312));
 
                                                                 for (int index = 1; index < imageFiles.Count; index++)
                                                                 {
@@ -790,18 +790,18 @@ namespace Localization
                                                                     int nextIndex = previousIndex + 1;
 
                                                                     decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                                    string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                                    string durationFormat = StringLookup.Get(35243);
+                                                                    string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                                     decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                                    string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                                    string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                                     decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                                    string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                    string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                                    command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
 
                                                                     if (index + 1 <= imageFiles.Count - 1)
                                                                     {
-                                                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + clipDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                        command = command + StringLookup.Get(35252) + clipDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                                     }
 
                                                                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -812,7 +812,7 @@ namespace Localization
                                                                     int videoWidth = 1280;
                                                                     int videoHeight = 960;
 
-                                                                    command += StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                                                                    command += StringLookup.Get(35338);
 
                                                                     if (index + 1 <= imageFiles.Count - 1)
                                                                     {
@@ -820,13 +820,13 @@ namespace Localization
                                                                     }
                                                                     else
                                                                     {
-                                                                        command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                        command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                                     }
                                                                     string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                                                                     Entries.Add(tempFile);
 
 
-                                                                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                                    command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
 
 
                                                                     commands.Add(command);
@@ -847,14 +847,14 @@ namespace Localization
                                                                         int nextIndex = previousIndex + 1;
 
                                                                         decimal totalDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3 + 6;
-                                                                        string durationFormat = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243);
-                                                                        string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                                        string durationFormat = StringLookup.Get(35243);
+                                                                        string totalDurationText = totalDuration.ToString(durationFormat).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                                                                         decimal clipDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration) + 3;
-                                                                        string clipDurationText = clipDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
+                                                                        string clipDurationText = clipDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
 
                                                                         decimal stayDuration = (ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration);
-                                                                        string stayDurationText = stayDuration.ToString(StringLookup.c5cf63a15766eb760378b712e2d8142cd(35243)).Replace(StringLookup.c5cf63a15766eb760378b712e2d8142cd(15802), StringLookup.c5cf63a15766eb760378b712e2d8142cd(22765));
-                                                                        command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                        string stayDurationText = stayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
+                                                                        command = command + StringLookup.Get(37723) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                                         // The temporary path is created before the branch.
                                                                         // Both branches below record it and write to it, so
                                                                         // each pass adds exactly one clip.
@@ -865,17 +865,17 @@ namespace Localization
                                                                             // These four inputs are numbered in the order added.
                                                                             // The filter on line 768 depends on that order: pair
                                                                             // without durations, then pair with stay durations.
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37723) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[nextIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(36933);
+                                                                            command = command + StringLookup.Get(37723) + imageFiles[nextIndex] + StringLookup.Get(35320);
+                                                                            command = command + StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
+                                                                            command = command + StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[nextIndex] + StringLookup.Get(35320);
+                                                                            command = command + StringLookup.Get(36933);
                                                                         }
                                                                         else
                                                                         {
                                                                             // On the last pass this = replaces the four-input
                                                                             // text with one input holding only
                                                                             // imageFiles[previousIndex].
-                                                                            command = StringLookup.c5cf63a15766eb760378b712e2d8142cd(35252) + stayDurationText + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + imageFiles[previousIndex] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                                                                            command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
                                                                         }
 
                                                                         System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
@@ -893,10 +893,10 @@ namespace Localization
                                                                             // Uses the first image's own width and height, not
                                                                             // the fixed 1280x960 size. Pages of a different size
                                                                             // than the first will not match these values.
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(39744) + imageWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + imageHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(39789) + imageWidth.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(23339) + imageHeight.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(40769);
+                                                                            command = command + StringLookup.Get(39744) + imageWidth.ToString() + StringLookup.Get(23339) + imageHeight.ToString() + StringLookup.Get(39789) + imageWidth.ToString() + StringLookup.Get(23339) + imageHeight.ToString() + StringLookup.Get(40769);
 
                                                                             Entries.Add(tempFile);
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                                            command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
                                                                             commands.Add(command);
                                                                         }
                                                                         else
@@ -907,7 +907,7 @@ namespace Localization
                                                                             Entries.Add(tempFile);
 
 
-                                                                            command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + tempFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                                                                            command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
                                                                             commands.Add(command);
                                                                         }
                                                                     }
@@ -937,22 +937,22 @@ namespace Localization
                 // the clips join in page order.
                 for (int index = 0; index < Entries.Count; index++)
                 {
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35277) + Entries[index] + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35320);
+                    command = command + StringLookup.Get(35277) + Entries[index] + StringLookup.Get(35320);
                 }
-                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35338);
+                command = command + StringLookup.Get(35338);
 
                 // Input numbers here match the positions in Entries above. The count passed to the
                 // join step on line 811 must equal Entries.Count, or the stream labels will not
                 // line up.
                 for (int index = 0; index < Entries.Count; index++)
                 {
-                    command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35976) + index + StringLookup.c5cf63a15766eb760378b712e2d8142cd(43419);
+                    command = command + StringLookup.Get(35976) + index + StringLookup.Get(43419);
                 }
-                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(37061) + Entries.Count.ToString() + StringLookup.c5cf63a15766eb760378b712e2d8142cd(43750);
+                command = command + StringLookup.Get(37061) + Entries.Count.ToString() + StringLookup.Get(43750);
 
                 // Only this last command writes outputFile. All earlier commands write temporary
                 // files.
-                command = command + StringLookup.c5cf63a15766eb760378b712e2d8142cd(15623) + outputOptions + StringLookup.c5cf63a15766eb760378b712e2d8142cd(35315) + outputFile + StringLookup.c5cf63a15766eb760378b712e2d8142cd(13783);
+                command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + outputFile + StringLookup.Get(13783);
 
                 commands.Add(command);
             }

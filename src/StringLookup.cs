@@ -10,10 +10,5 @@ namespace Localization
         {
             return "{" + id + "}";
         }
-
-        public static string c5cf63a15766eb760378b712e2d8142cd(int id)
-        {
-            return Get(id);
-        }
     }
 }
