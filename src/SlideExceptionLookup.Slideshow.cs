@@ -10,7 +10,7 @@ namespace Localization
         /// Builds, in run order, the encoder command lines for a slideshow: one opening piece for
         /// the first image, one or more pieces per transition, an optional piece for the last
         /// image, then one command that joins the pieces. Every temporary output path goes into
-        /// Entries (pieces joined at the end) or Tags (files written along the way). The caller's
+        /// Entries (pieces joined at the end) or TempFiles (files written along the way). The caller's
         /// images list is cleared and refilled during the loop, so after the call it holds only the
         /// last pair handled. An empty images list throws at the first allImages[0] access.
         /// </summary>
@@ -592,18 +592,18 @@ namespace Localization
                     // videoHeight so that they can be joined.
                     command = StringLookup.Get(42035) + images[firstImage] + StringLookup.Get(42058) + videoWidth + StringLookup.Get(25663) + videoHeight + StringLookup.Get(42278);
                     String firstPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(firstPiece);
+                    TempFiles.Add(firstPiece);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + firstPiece + StringLookup.Get(13783);
                     commands.Add(command);
 
                     String secondPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(secondPiece);
+                    TempFiles.Add(secondPiece);
                     command = StringLookup.Get(37723) + images[secondImage] + StringLookup.Get(42311) + videoWidth + StringLookup.Get(25663) + videoHeight + StringLookup.Get(35320);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + secondPiece + StringLookup.Get(13783);
                     commands.Add(command);
 
                     String thirdPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(thirdPiece);
+                    TempFiles.Add(thirdPiece);
                     // The third piece holds the second image for the stay time. This way the next
                     // slide stays on screen after the transition.
                     command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + images[secondImage] + StringLookup.Get(42311) + videoWidth + StringLookup.Get(25663) + videoHeight + StringLookup.Get(35320);
@@ -639,18 +639,18 @@ namespace Localization
                     command = StringLookup.Get(42035) + images[firstImage] + StringLookup.Get(42721) + videoWidth + StringLookup.Get(23339) + videoHeight + StringLookup.Get(43031);
 
                     String firstPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(firstPiece);
+                    TempFiles.Add(firstPiece);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + firstPiece + StringLookup.Get(13783);
                     commands.Add(command);
 
                     String secondPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(secondPiece);
+                    TempFiles.Add(secondPiece);
                     command = StringLookup.Get(37723) + images[secondImage] + StringLookup.Get(42311) + videoWidth + StringLookup.Get(25663) + videoHeight + StringLookup.Get(35320);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + secondPiece + StringLookup.Get(13783);
                     commands.Add(command);
 
                     String thirdPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(thirdPiece);
+                    TempFiles.Add(thirdPiece);
                     command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + images[secondImage] + StringLookup.Get(42311) + videoWidth + StringLookup.Get(25663) + videoHeight + StringLookup.Get(35320);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + thirdPiece + StringLookup.Get(13783);
                     commands.Add(command);
@@ -680,12 +680,12 @@ namespace Localization
                     videoHeight = imageHeight;
                     command = StringLookup.Get(42035) + images[firstImage] + StringLookup.Get(42721) + videoWidth + StringLookup.Get(23339) + videoHeight + StringLookup.Get(43031);
                     String firstPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(firstPiece);
+                    TempFiles.Add(firstPiece);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + firstPiece + StringLookup.Get(13783);
                     commands.Add(command);
 
                     String secondPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(secondPiece);
+                    TempFiles.Add(secondPiece);
                     // Unlike 16 and 17, the second piece here runs the second image through a
                     // filter (43074 and 43374) instead of the plain scale.
                     command = StringLookup.Get(42035) + images[secondImage] + StringLookup.Get(43074) + videoWidth + StringLookup.Get(23339) + videoHeight + StringLookup.Get(43374);
@@ -693,7 +693,7 @@ namespace Localization
                     commands.Add(command);
 
                     String thirdPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                    Tags.Add(thirdPiece);
+                    TempFiles.Add(thirdPiece);
                     command = StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + images[secondImage] + StringLookup.Get(42311) + videoWidth + StringLookup.Get(25663) + videoHeight + StringLookup.Get(35320);
                     command = command + StringLookup.Get(15623) + mainArgs + StringLookup.Get(35315) + thirdPiece + StringLookup.Get(13783);
                     commands.Add(command);
@@ -737,9 +737,9 @@ namespace Localization
                 for (int pieceIndex = 0; pieceIndex < Entries.Count; pieceIndex++)
                 {
                     command = command + StringLookup.Get(35277) + Entries[pieceIndex] + StringLookup.Get(35320);
-                    // Every piece joined here is also recorded in Tags. Tags therefore ends up
+                    // Every piece joined here is also recorded in TempFiles, which therefore ends up
                     // with every temporary file this command list writes.
-                    Tags.Add(Entries[pieceIndex]);
+                    TempFiles.Add(Entries[pieceIndex]);
                 }
 
                 command = command + StringLookup.Get(35338);
@@ -758,7 +758,7 @@ namespace Localization
                 command = command + (pieceFormat.FilterArgs != string.Empty ? StringLookup.Get(15802) + pieceFormat.FilterArgs : (finalFormat.FilterArgs ?? "") != string.Empty ? StringLookup.Get(15802) + finalFormat.FilterArgs : "");
                 command = command + StringLookup.Get(43447);
                 String finalPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
-                Tags.Add(finalPath);
+                TempFiles.Add(finalPath);
 
                 // When there is music, the joined video goes to a temporary file first. A second
                 // command then adds the music and writes outputFile with finalMainArgs. Without

@@ -12,6 +12,6 @@ namespace Localization
     partial class SlideExceptionLookup
     {
         public List<string> Entries = new List<string>();
-        public List<string> Tags = new List<string>();
+        public List<string> TempFiles = new List<string>();
     }
 }

@@ -262,9 +262,9 @@ namespace ConvertWordToVideo4dots
                     }
                 }
 
-                for (int i = 0; i < lookup.Tags.Count; i++)
+                for (int i = 0; i < lookup.TempFiles.Count; i++)
                 {
-                    File.Delete(lookup.Tags[i]);
+                    File.Delete(lookup.TempFiles[i]);
                 }
 
                 Directory.Delete(pageFolder, true);

@@ -105,7 +105,7 @@ namespace DocumentVideo.Tests
             List<string> commands = Build(lookup, 2);
 
             Assert.Equal(2, lookup.Entries.Count);
-            Assert.True(lookup.Entries.All(piece => lookup.Tags.Contains(piece)));
+            Assert.True(lookup.Entries.All(piece => lookup.TempFiles.Contains(piece)));
             Assert.Contains("/docs/a.mp4", commands.Last());
         }
 
