@@ -102,7 +102,7 @@ namespace Localization
                 }
 
                 // This branch feeds up to three images (the slide and the two after it) into one
-                // command. Line 136 advances the index by 2, and the loop adds 1 more, so the next
+                // command. Its last line advances the index by 2, and the loop adds 1 more, so the next
                 // pass starts three slides later.
                 if (global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 1)
                 {

@@ -29,8 +29,8 @@ namespace Localization
             {
 
                 // index steps by 3, so within a pass it marks the first image of the group.
-                // nextIndex and thirdIndex exist only if the list is long enough. The checks on
-                // lines 34 and 39 guard them.
+                // nextIndex and thirdIndex exist only if the list is long enough. The checks
+                // below guard them.
                 for (int index = 0; index < imageFiles.Count; index = index + 3)
                 {
                     command = "";
@@ -126,7 +126,7 @@ namespace Localization
                     string tempFile = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + System.IO.Path.GetExtension(outputFile));
 
                     // The path must be recorded before the command is added, because the join
-                    // command on line 798 reads Entries.
+                    // command at the end reads Entries.
                     Entries.Add(tempFile);
 
                     command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(35315) + tempFile + StringLookup.Get(13783);
@@ -175,7 +175,7 @@ namespace Localization
                     }
 
                     // The image count goes into the command and must equal the number of labels
-                    // added in the loop on line 134.
+                    // added in the loop above.
                     command = command + StringLookup.Get(37061) + imageFiles.Count.ToString() + StringLookup.Get(37080);
 
                     command = command + StringLookup.Get(15623) + outputOptions + StringLookup.Get(37159) + outputFile + StringLookup.Get(13783);
@@ -306,7 +306,7 @@ namespace Localization
 
                                 // On the last pass the else branch assigns with = rather than +=.
                                 // That drops everything built so far in this pass, including the
-                                // fixed fragment from line 235. What remains is one image input
+                                // fixed fragment added above. What remains is one image input
                                 // for StayDuration followed by the output part.
                                 if (index + 1 <= imageFiles.Count - 1)
                                 {
@@ -331,7 +331,7 @@ namespace Localization
                         }
                         else
                         {
-                            // Same as mode 8 except for the filter fragment on line 290.
+                            // Same as mode 8 except for its filter fragment.
                             if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 9)
                             {
                                 for (int index = 1; index < imageFiles.Count; index++)
@@ -384,7 +384,7 @@ namespace Localization
                             }
                             else
                             {
-                                // Same as mode 8 except for the filter fragment on line 341.
+                                // Same as mode 8 except for its filter fragment.
                                 if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 10)
                                 {
                                     for (int index = 1; index < imageFiles.Count; index++)
@@ -437,7 +437,7 @@ namespace Localization
                                 }
                                 else
                                 {
-                                    // Same as mode 8 except for the filter fragment on line 392.
+                                    // Same as mode 8 except for its filter fragment.
                                     if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 11)
                                     {
                                         for (int index = 1; index < imageFiles.Count; index++)
@@ -543,8 +543,7 @@ namespace Localization
                                         }
                                         else
                                         {
-                                            // Same as mode 8 except for the filter fragment on
-                                            // line 492.
+                                            // Same as mode 8 except for its filter fragment.
                                             if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 13)
                                             {
                                                 for (int index = 1; index < imageFiles.Count; index++)
@@ -596,8 +595,7 @@ namespace Localization
                                             }
                                             else
                                             {
-                                                // Same as mode 8 except for the filter fragment on
-                                                // line 542.
+                                                // Same as mode 8 except for its filter fragment.
                                                 if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 14)
                                                 {
                                                     for (int index = 1; index < imageFiles.Count; index++)
@@ -649,8 +647,7 @@ namespace Localization
                                                 }
                                                 else
                                                 {
-                                                    // Same as mode 8 except for the filter fragment on
-                                                    // line 592.
+                                                    // Same as mode 8 except for its filter fragment.
                                                     if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 15)
                                                     {
                                                         for (int index = 1; index < imageFiles.Count; index++)
@@ -776,7 +773,7 @@ namespace Localization
                                                         else
                                                         {
                                                             // Mode 4 works like modes 8 to 15 with its one
-                                                            // fragment kept in a one-item list. Line 708 always
+                                                            // fragment kept in a one-item list. Each pass always
                                                             // takes item 0.
                                                             if (ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 4)
                                                             {
@@ -863,7 +860,7 @@ namespace Localization
                                                                         if (index + 1 <= imageFiles.Count - 1)
                                                                         {
                                                                             // These four inputs are numbered in the order added.
-                                                                            // The filter on line 768 depends on that order: pair
+                                                                            // The filter below depends on that order: pair
                                                                             // without durations, then pair with stay durations.
                                                                             command = command + StringLookup.Get(37723) + imageFiles[nextIndex] + StringLookup.Get(35320);
                                                                             command = command + StringLookup.Get(35252) + stayDurationText + StringLookup.Get(35277) + imageFiles[previousIndex] + StringLookup.Get(35320);
@@ -942,7 +939,7 @@ namespace Localization
                 command = command + StringLookup.Get(35338);
 
                 // Input numbers here match the positions in Entries above. The count passed to the
-                // join step on line 811 must equal Entries.Count, or the stream labels will not
+                // join step below must equal Entries.Count, or the stream labels will not
                 // line up.
                 for (int index = 0; index < Entries.Count; index++)
                 {
