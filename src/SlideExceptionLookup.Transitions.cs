@@ -62,28 +62,9 @@ namespace Localization
                     // so they must change together.
                     int videoWidth = 1280;
                     int videoHeight = 960;
-                    decimal videoWidthDecimal = videoWidth;
-                    decimal videoHeightDecimal = videoHeight;
-                    decimal videoRatio = videoWidthDecimal / videoHeightDecimal;
-
-                    decimal imageWidthDecimal = imageWidth;
-                    decimal imageHeightDecimal = imageHeight;
-                    decimal imageRatio = imageWidthDecimal / imageHeightDecimal;
-
-                    decimal ratioWidth = 4;
-                    decimal ratioHeight = 3;
-                    decimal scaleFactor = videoWidthDecimal / videoHeightDecimal / (imageWidthDecimal / imageHeightDecimal);
-
-                    string scaleText = scaleFactor.ToString().Replace(StringLookup.Get(15802), StringLookup.Get(22765));
-
-                    decimal scaledHeight = imageHeight * videoRatio;
-                    int scaledHeightInt = (int)scaledHeight;
-
-                    scaleText = StringLookup.Get(35325);
+                    string scaleText = StringLookup.Get(35325);
 
                     command += StringLookup.Get(35338);
-
-                    int segmentCount = 0;
 
                     // The filter for the group's first image. index goes into the stream label
                     // text, which keeps labels unique within this command.
@@ -117,8 +98,6 @@ namespace Localization
                             command = command + StringLookup.Get(36477) + index + StringLookup.Get(36829) + index + StringLookup.Get(36499);
                         }
                     }
-
-                    segmentCount++;
 
                     // A GUID name in the system temp folder keeps clips from different passes and
                     // runs from overwriting each other. This mode takes the extension from
@@ -299,9 +278,6 @@ namespace Localization
                                 var imageHeight = firstImage.Height;
                                 firstImage.Dispose();
 
-                                int videoWidth = 1280;
-                                int videoHeight = 960;
-
                                 command += StringLookup.Get(35338);
 
                                 // On the last pass the else branch assigns with = rather than +=.
@@ -361,9 +337,6 @@ namespace Localization
                                     var imageHeight = firstImage.Height;
                                     firstImage.Dispose();
 
-                                    int videoWidth = 1280;
-                                    int videoHeight = 960;
-
                                     command += StringLookup.Get(35338);
 
                                     if (index + 1 <= imageFiles.Count - 1)
@@ -413,9 +386,6 @@ namespace Localization
                                         var imageWidth = firstImage.Width;
                                         var imageHeight = firstImage.Height;
                                         firstImage.Dispose();
-
-                                        int videoWidth = 1280;
-                                        int videoHeight = 960;
 
                                         command += StringLookup.Get(35338);
 
@@ -467,9 +437,6 @@ namespace Localization
                                             var imageHeight = firstImage.Height;
                                             firstImage.Dispose();
 
-                                            int videoWidth = 1280;
-                                            int videoHeight = 960;
-
                                             command += StringLookup.Get(35338);
 
                                             if (index + 1 <= imageFiles.Count - 1)
@@ -520,9 +487,6 @@ namespace Localization
                                                 var imageHeight = firstImage.Height;
                                                 firstImage.Dispose();
 
-                                                int videoWidth = 1280;
-                                                int videoHeight = 960;
-
                                                 command += StringLookup.Get(35338);
 
                                                 if (index + 1 <= imageFiles.Count - 1)
@@ -571,9 +535,6 @@ namespace Localization
                                                     var imageWidth = firstImage.Width;
                                                     var imageHeight = firstImage.Height;
                                                     firstImage.Dispose();
-
-                                                    int videoWidth = 1280;
-                                                    int videoHeight = 960;
 
                                                     command += StringLookup.Get(35338);
 
@@ -624,9 +585,6 @@ namespace Localization
                                                         var imageHeight = firstImage.Height;
                                                         firstImage.Dispose();
 
-                                                        int videoWidth = 1280;
-                                                        int videoHeight = 960;
-
                                                         command += StringLookup.Get(35338);
 
                                                         if (index + 1 <= imageFiles.Count - 1)
@@ -675,9 +633,6 @@ namespace Localization
                                                             var imageWidth = firstImage.Width;
                                                             var imageHeight = firstImage.Height;
                                                             firstImage.Dispose();
-
-                                                            int videoWidth = 1280;
-                                                            int videoHeight = 960;
 
                                                             command += StringLookup.Get(35338);
 
@@ -745,9 +700,6 @@ namespace Localization
                                                                 var imageHeight = firstImage.Height;
                                                                 firstImage.Dispose();
 
-                                                                int videoWidth = 1280;
-                                                                int videoHeight = 960;
-
                                                                 command += StringLookup.Get(35338);
 
                                                                 if (index + 1 <= imageFiles.Count - 1)
@@ -805,9 +757,6 @@ namespace Localization
                                                                     var imageWidth = firstImage.Width;
                                                                     var imageHeight = firstImage.Height;
                                                                     firstImage.Dispose();
-
-                                                                    int videoWidth = 1280;
-                                                                    int videoHeight = 960;
 
                                                                     command += StringLookup.Get(35338);
 
@@ -879,9 +828,6 @@ namespace Localization
                                                                         var imageWidth = firstImage.Width;
                                                                         var imageHeight = firstImage.Height;
                                                                         firstImage.Dispose();
-
-                                                                        int videoWidth = 1280;
-                                                                        int videoHeight = 960;
 
                                                                         System.Random random = new System.Random();
 
