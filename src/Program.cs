@@ -34,7 +34,7 @@ namespace Localization
             {
                 // The name is URL-encoded so spaces and reserved characters survive as one query
                 // value. Starting a URL opens it in the default browser.
-                System.Diagnostics.Process process = System.Diagnostics.Process.Start(StringLookup.Get(43832) + System.Web.HttpUtility.UrlEncode(AppInfo.ApplicationName));
+                System.Diagnostics.Process.Start(StringLookup.Get(43832) + System.Web.HttpUtility.UrlEncode(AppInfo.ApplicationName));
             }
             else
             {

@@ -718,8 +718,7 @@ namespace Localization
             {
                 // Add last image
 
-                string lastStayText = global::ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
-                stayText = lastStayText;
+                stayText = global::ConvertWordToVideo4dots.Properties.Settings.Default.StayDuration.ToString(StringLookup.Get(35243)).Replace(StringLookup.Get(15802), StringLookup.Get(22765));
                 command = StringLookup.Get(35252) + stayText + StringLookup.Get(35277) + allImages[allImages.Count - 1] + StringLookup.Get(35288);
                 String lastPiece = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString() + tempExtension);
                 Entries.Add(lastPiece);
