@@ -10,9 +10,9 @@ namespace Localization
         /// Builds, in run order, the encoder command lines for a slideshow: one opening piece for
         /// the first image, one or more pieces per transition, an optional piece for the last
         /// image, then one command that joins the pieces. Every temporary output path goes into
-        /// Entries (pieces joined at the end) or TempFiles (files written along the way). The caller's
-        /// images list is cleared and refilled during the loop, so after the call it holds only the
-        /// last pair handled. An empty images list throws at the first allImages[0] access.
+        /// Entries (pieces joined at the end) or TempFiles (files written along the way). The
+        /// caller's images list is cleared and refilled during the loop, so after the call it holds
+        /// only the last pair handled. An empty images list throws at the first allImages[0] access.
         /// </summary>
         public List<string> BuildSlideshowCommands(string sourceFile, string outputFile, List<string> images, string tempExtension, ConvertWordToVideo4dots.OutputFormatArgs pieceFormat, ConvertWordToVideo4dots.OutputFormatArgs finalFormat, string backgroundMusic, bool flag)
         {
@@ -102,8 +102,8 @@ namespace Localization
                 }
 
                 // This branch feeds up to three images (the slide and the two after it) into one
-                // command. Its last line advances the index by 2, and the loop adds 1 more, so the next
-                // pass starts three slides later.
+                // command. Its last line advances the index by 2, and the loop adds 1 more, so the
+                // next pass starts three slides later.
                 if (global::ConvertWordToVideo4dots.Properties.Settings.Default.ImageTransition == 1)
                 {
                     command = StringLookup.Get(37565);

@@ -53,8 +53,6 @@ namespace Localization
                     // It throws if that file is missing or is not an image. It is opened again on
                     // every pass.
                     System.Drawing.Image firstImage = System.Drawing.Image.FromFile(imageFiles[0]);
-                    var imageWidth = firstImage.Width;
-                    var imageHeight = firstImage.Height;
                     firstImage.Dispose();
 
                     // The output frame size is fixed at 1280x960, a 4:3 ratio (1280 / 960 =
